@@ -189,6 +189,13 @@ namespace MotionStudio_Draft_
 
         private void Planche3_Click(object sender, EventArgs e)
         {
+            if (O == null)
+            {
+                O = new Hplanche3();
+                O.FormClosed += binstance_FormClosed;
+                O.Show();
+            }
+            else O.Activate();
         }
 
         /// <summary>
@@ -213,27 +220,27 @@ namespace MotionStudio_Draft_
         private Hplanche3 O;
 
         /// <summary>
-        /// Every child window created above shares this handler, so it cannot tell which one
-        /// closed. It clears all these references at once. After any one window closes, the next
-        /// click on any entry creates a new window for that entry, even if an older one is still
-        /// open.
+        /// Every child window created above shares this handler. The closed window is the sender,
+        /// so only the field that holds it is cleared; the other entries' open windows stay in
+        /// their fields.
         /// </summary>
         private void binstance_FormClosed(object sender, FormClosedEventArgs e)
         {
-            A = null;
-            B = null;
-            C = null;
-            D = null;
-            E = null;
-            F = null;
-            G = null;
-            H = null;
-            I = null;
-            J = null;
-            K = null;
-            L = null;
-            M = null;
-            N = null;
+            if (sender == A) A = null;
+            if (sender == B) B = null;
+            if (sender == C) C = null;
+            if (sender == D) D = null;
+            if (sender == E) E = null;
+            if (sender == F) F = null;
+            if (sender == G) G = null;
+            if (sender == H) H = null;
+            if (sender == I) I = null;
+            if (sender == J) J = null;
+            if (sender == K) K = null;
+            if (sender == L) L = null;
+            if (sender == M) M = null;
+            if (sender == N) N = null;
+            if (sender == O) O = null;
         }
 
         private void HomeWorkout_Load(object sender, EventArgs e)
