@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +30,33 @@ namespace MotionStudio_Draft_.Tests
 
                 var window = Application.OpenForms.OfType<Hpushup>().Single();
                 window.Close();
+            }
+        }
+
+        [Fact]
+        public void SignUpRecordsEachMemberAsALineAfterThoseBefore()
+        {
+            var members = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "members.txt");
+            File.Delete(members);
+            try
+            {
+                using (var form1 = new Form1())
+                {
+                    Control Find(string name) => form1.Controls.Find(name, true).Single();
+                    foreach (var member in new[] { new[] { "Ana Lima", "ana@example.com", "secret1" }, new[] { "Ben Ode", "ben@example.org", "pw2" } })
+                    {
+                        Find("NameBox").Text = member[0];
+                        Find("EmailBox").Text = member[1];
+                        Find("PasswordBox").Text = member[2];
+                        Raise(Find("SignUpBtn"), "OnClick", EventArgs.Empty);
+                        Assert.Equal("", Find("NameBox").Text);
+                    }
+                }
+                Assert.Equal(new[] { "Ana Lima\tana@example.com\tsecret1", "Ben Ode\tben@example.org\tpw2" }, File.ReadAllLines(members));
+            }
+            finally
+            {
+                File.Delete(members);
             }
         }
     }
