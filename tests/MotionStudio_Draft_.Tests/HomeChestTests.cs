@@ -51,13 +51,13 @@ namespace MotionStudio_Draft_.Tests
         public void ClosingOneWindowLeavesAnotherEntrysWindowInPlace()
         {
             ClickEntry("label5");
-            ClickEntry("Planche3");
-            var planche = Assert.Single(Open(typeof(Hplanche3)));
+            ClickEntry("label6");
+            var wide = Assert.Single(Open(typeof(Hwidepush)));
 
             Open(typeof(Hpushup)).Single().Close();
-            ClickEntry("Planche3");
+            ClickEntry("label6");
 
-            Assert.Same(planche, Assert.Single(Open(typeof(Hplanche3))));
+            Assert.Same(wide, Assert.Single(Open(typeof(Hwidepush))));
         }
 
         [Fact]
