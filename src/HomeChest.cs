@@ -23,7 +23,7 @@ namespace MotionStudio_Draft_
         /// Opens the window for the "REGULAR PUSH-UP" label. A null field means no window is open.
         /// Otherwise the existing window is brought forward instead of a second one being created.
         /// </summary>
-        private void label5_Click_2(object sender, EventArgs e)
+        private void Regular_Click(object sender, EventArgs e)
         {
             if (A == null)
             {
@@ -37,11 +37,7 @@ namespace MotionStudio_Draft_
 
         }
 
-        /// <summary>
-        /// The label named DumbellChestBtn shows "INCLINE PUSH-UP" and opens Hdumbell under the
-        /// same one-window rule.
-        /// </summary>
-        private void DumbellChestBtn_Click(object sender, EventArgs e)
+        private void Incline_Click(object sender, EventArgs e)
         {
             if (B == null)
             {
@@ -52,10 +48,7 @@ namespace MotionStudio_Draft_
             else B.Activate();
         }
 
-        /// <summary>
-        /// label6 is the "WIDE PUSH-UP" entry.
-        /// </summary>
-        private void label6_Click(object sender, EventArgs e)
+        private void Wide_Click(object sender, EventArgs e)
         {
             if (C == null)
             {
@@ -265,18 +258,18 @@ namespace MotionStudio_Draft_
         /// WinForms raises Click before MouseClick, so the window is opened before this color is
         /// set.
         /// </summary>
-        private void label5_MouseClick(object sender, MouseEventArgs e)
+        private void Regular_MouseClick(object sender, MouseEventArgs e)
         {
-            label5.BackColor = clickColor;
+            Regular.BackColor = clickColor;
         }
 
-        private void DumbellChestBtn_MouseClick(object sender, MouseEventArgs e)
+        private void Incline_MouseClick(object sender, MouseEventArgs e)
         {
-            DumbellChestBtn.BackColor = clickColor;
+            Incline.BackColor = clickColor;
         }
-        private void label6_MouseClick(object sender, MouseEventArgs e)
+        private void Wide_MouseClick(object sender, MouseEventArgs e)
         {
-            label6.BackColor = clickColor;
+            Wide.BackColor = clickColor;
         }
 
         private void CloseGrip_MouseClick(object sender, MouseEventArgs e)
@@ -345,18 +338,18 @@ namespace MotionStudio_Draft_
         /// MouseEnter sets the highlight. The matching MouseLeave handlers below reset it to
         /// originalColor.
         /// </summary>
-        private void label5_MouseEnter(object sender, EventArgs e)
+        private void Regular_MouseEnter(object sender, EventArgs e)
         {
-            label5.BackColor = hoverColor;
+            Regular.BackColor = hoverColor;
         }
 
-        private void DumbellChestBtn_MouseEnter(object sender, EventArgs e)
+        private void Incline_MouseEnter(object sender, EventArgs e)
         {
-            DumbellChestBtn.BackColor = hoverColor;
+            Incline.BackColor = hoverColor;
         }
-        private void label6_MouseEnter(object sender, EventArgs e)
+        private void Wide_MouseEnter(object sender, EventArgs e)
         {
-            label6.BackColor = hoverColor;
+            Wide.BackColor = hoverColor;
         }
 
         private void CloseGrip_MouseEnter(object sender, EventArgs e)
@@ -425,18 +418,18 @@ namespace MotionStudio_Draft_
         /// This resets to originalColor rather than Transparent. It relies on originalColor
         /// matching the form background, which is (22, 22, 22) in InitializeComponent.
         /// </summary>
-        private void label5_MouseLeave(object sender, EventArgs e)
+        private void Regular_MouseLeave(object sender, EventArgs e)
         {
-            label5.BackColor = originalColor;
+            Regular.BackColor = originalColor;
         }
 
-        private void DumbellChestBtn_MouseLeave(object sender, EventArgs e)
+        private void Incline_MouseLeave(object sender, EventArgs e)
         {
-            DumbellChestBtn.BackColor = originalColor;
+            Incline.BackColor = originalColor;
         }
-        private void label6_MouseLeave(object sender, EventArgs e)
+        private void Wide_MouseLeave(object sender, EventArgs e)
         {
-            label6.BackColor = originalColor;
+            Wide.BackColor = originalColor;
         }
 
         private void CloseGrip_MouseLeave(object sender, EventArgs e)
@@ -526,9 +519,9 @@ namespace MotionStudio_Draft_
             this.label7 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.DumbellChestBtn = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.Regular = new System.Windows.Forms.Label();
+            this.Incline = new System.Windows.Forms.Label();
+            this.Wide = new System.Windows.Forms.Label();
             this.CloseGrip = new System.Windows.Forms.Label();
             this.Divebomber = new System.Windows.Forms.Label();
             this.Isometric = new System.Windows.Forms.Label();
@@ -598,54 +591,54 @@ namespace MotionStudio_Draft_
             this.label4.Text = "HARDCORE";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label5
+            // Regular
             // 
-            this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label5.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.label5.Location = new System.Drawing.Point(25, 222);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(223, 32);
-            this.label5.TabIndex = 33;
-            this.label5.Text = "REGULAR PUSH-UP";
-            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label5.Click += new System.EventHandler(this.label5_Click_2);
-            this.label5.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label5_MouseClick);
-            this.label5.MouseEnter += new System.EventHandler(this.label5_MouseEnter);
-            this.label5.MouseLeave += new System.EventHandler(this.label5_MouseLeave);
+            this.Regular.BackColor = System.Drawing.Color.Transparent;
+            this.Regular.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Regular.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.Regular.Location = new System.Drawing.Point(25, 222);
+            this.Regular.Name = "Regular";
+            this.Regular.Size = new System.Drawing.Size(223, 32);
+            this.Regular.TabIndex = 33;
+            this.Regular.Text = "REGULAR PUSH-UP";
+            this.Regular.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Regular.Click += new System.EventHandler(this.Regular_Click);
+            this.Regular.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Regular_MouseClick);
+            this.Regular.MouseEnter += new System.EventHandler(this.Regular_MouseEnter);
+            this.Regular.MouseLeave += new System.EventHandler(this.Regular_MouseLeave);
             // 
-            // DumbellChestBtn
+            // Incline
             // 
-            this.DumbellChestBtn.BackColor = System.Drawing.Color.Transparent;
-            this.DumbellChestBtn.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DumbellChestBtn.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.DumbellChestBtn.Location = new System.Drawing.Point(25, 286);
-            this.DumbellChestBtn.Name = "DumbellChestBtn";
-            this.DumbellChestBtn.Size = new System.Drawing.Size(217, 32);
-            this.DumbellChestBtn.TabIndex = 34;
-            this.DumbellChestBtn.Text = "INCLINE PUSH-UP";
-            this.DumbellChestBtn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.DumbellChestBtn.Click += new System.EventHandler(this.DumbellChestBtn_Click);
-            this.DumbellChestBtn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.DumbellChestBtn_MouseClick);
-            this.DumbellChestBtn.MouseEnter += new System.EventHandler(this.DumbellChestBtn_MouseEnter);
-            this.DumbellChestBtn.MouseLeave += new System.EventHandler(this.DumbellChestBtn_MouseLeave);
+            this.Incline.BackColor = System.Drawing.Color.Transparent;
+            this.Incline.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Incline.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.Incline.Location = new System.Drawing.Point(25, 286);
+            this.Incline.Name = "Incline";
+            this.Incline.Size = new System.Drawing.Size(217, 32);
+            this.Incline.TabIndex = 34;
+            this.Incline.Text = "INCLINE PUSH-UP";
+            this.Incline.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Incline.Click += new System.EventHandler(this.Incline_Click);
+            this.Incline.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Incline_MouseClick);
+            this.Incline.MouseEnter += new System.EventHandler(this.Incline_MouseEnter);
+            this.Incline.MouseLeave += new System.EventHandler(this.Incline_MouseLeave);
             // 
-            // label6
+            // Wide
             // 
-            this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.label6.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label6.Location = new System.Drawing.Point(25, 345);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(217, 32);
-            this.label6.TabIndex = 35;
-            this.label6.Text = "WIDE PUSH-UP";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label6.Click += new System.EventHandler(this.label6_Click);
-            this.label6.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label6_MouseClick);
-            this.label6.MouseEnter += new System.EventHandler(this.label6_MouseEnter);
-            this.label6.MouseLeave += new System.EventHandler(this.label6_MouseLeave);
+            this.Wide.BackColor = System.Drawing.Color.Transparent;
+            this.Wide.Font = new System.Drawing.Font("Inria Sans", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Wide.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.Wide.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Wide.Location = new System.Drawing.Point(25, 345);
+            this.Wide.Name = "Wide";
+            this.Wide.Size = new System.Drawing.Size(217, 32);
+            this.Wide.TabIndex = 35;
+            this.Wide.Text = "WIDE PUSH-UP";
+            this.Wide.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Wide.Click += new System.EventHandler(this.Wide_Click);
+            this.Wide.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Wide_MouseClick);
+            this.Wide.MouseEnter += new System.EventHandler(this.Wide_MouseEnter);
+            this.Wide.MouseLeave += new System.EventHandler(this.Wide_MouseLeave);
             // 
             // CloseGrip
             // 
@@ -860,9 +853,9 @@ namespace MotionStudio_Draft_
             this.Controls.Add(this.Pseudo);
             this.Controls.Add(this.Divebomber);
             this.Controls.Add(this.CloseGrip);
-            this.Controls.Add(this.label6);
-            this.Controls.Add(this.DumbellChestBtn);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.Wide);
+            this.Controls.Add(this.Incline);
+            this.Controls.Add(this.Regular);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label7);
@@ -886,9 +879,9 @@ namespace MotionStudio_Draft_
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label DumbellChestBtn;
-        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label Regular;
+        private System.Windows.Forms.Label Incline;
+        private System.Windows.Forms.Label Wide;
         private System.Windows.Forms.Label CloseGrip;
         private System.Windows.Forms.Label Divebomber;
         private System.Windows.Forms.Label Isometric;

@@ -23,7 +23,7 @@ namespace MotionStudio_Draft_.Tests
             using (var form1 = new Form1())
             {
                 Assert.Single(form1.Controls.OfType<HomeChest>());
-                var entry = form1.Controls.Find("label5", true).Single();
+                var entry = form1.Controls.Find("Regular", true).Single();
                 Assert.Equal("REGULAR PUSH-UP", entry.Text);
 
                 Raise(entry, "OnClick", EventArgs.Empty);

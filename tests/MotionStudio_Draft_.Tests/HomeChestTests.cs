@@ -12,7 +12,7 @@ namespace MotionStudio_Draft_.Tests
 
         public static TheoryData<string, Type> Entries = new TheoryData<string, Type>
         {
-            { "label5", typeof(Hpushup) }, { "DumbellChestBtn", typeof(Hdumbell) }, { "label6", typeof(Hwidepush) },
+            { "Regular", typeof(Hpushup) }, { "Incline", typeof(Hdumbell) }, { "Wide", typeof(Hwidepush) },
             { "CloseGrip", typeof(Hclosegrip) }, { "Divebomber", typeof(Hdivebomb) }, { "Pseudo", typeof(Hpseudo) },
             { "Elevated", typeof(Helevated) }, { "Archer", typeof(Harcher) }, { "Clapping", typeof(Hclapping) },
             { "Isometric", typeof(Hisometric) }, { "Handstand", typeof(Hhandstand) }, { "Planche2", typeof(Hplanche2) },
@@ -50,12 +50,12 @@ namespace MotionStudio_Draft_.Tests
         [Fact]
         public void ClosingOneWindowLeavesAnotherEntrysWindowInPlace()
         {
-            ClickEntry("label5");
-            ClickEntry("label6");
+            ClickEntry("Regular");
+            ClickEntry("Wide");
             var wide = Assert.Single(Open(typeof(Hwidepush)));
 
             Open(typeof(Hpushup)).Single().Close();
-            ClickEntry("label6");
+            ClickEntry("Wide");
 
             Assert.Same(wide, Assert.Single(Open(typeof(Hwidepush))));
         }
