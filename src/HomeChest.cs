@@ -30,7 +30,7 @@ namespace MotionStudio_Draft_
                 A = new Hpushup();
                 // This FormClosed hook is what sets the field back to null. Without it the field
                 // would keep the closed form, and this entry would never create a new window.
-                A.FormClosed += binstance_FormClosed;
+                A.FormClosed += ExerciseWindow_FormClosed;
                 A.Show();
             }
             else A.Activate();
@@ -42,7 +42,7 @@ namespace MotionStudio_Draft_
             if (B == null)
             {
                 B = new Hdumbell();
-                B.FormClosed += binstance_FormClosed;
+                B.FormClosed += ExerciseWindow_FormClosed;
                 B.Show();
             }
             else B.Activate();
@@ -53,7 +53,7 @@ namespace MotionStudio_Draft_
             if (C == null)
             {
                 C = new Hwidepush();
-                C.FormClosed += binstance_FormClosed;
+                C.FormClosed += ExerciseWindow_FormClosed;
                 C.Show();
             }
             else C.Activate();
@@ -64,7 +64,7 @@ namespace MotionStudio_Draft_
             if (D == null)
             {
                 D = new Hclosegrip();
-                D.FormClosed += binstance_FormClosed;
+                D.FormClosed += ExerciseWindow_FormClosed;
                 D.Show();
             }
             else D.Activate();
@@ -75,7 +75,7 @@ namespace MotionStudio_Draft_
             if (E == null)
             {
                 E = new Hdivebomb();
-                E.FormClosed += binstance_FormClosed;
+                E.FormClosed += ExerciseWindow_FormClosed;
                 E.Show();
             }
             else E.Activate();
@@ -86,7 +86,7 @@ namespace MotionStudio_Draft_
             if (F == null)
             {
                 F = new Hpseudo();
-                F.FormClosed += binstance_FormClosed;
+                F.FormClosed += ExerciseWindow_FormClosed;
                 F.Show();
             }
             else F.Activate();
@@ -97,7 +97,7 @@ namespace MotionStudio_Draft_
             if (G == null)
             {
                 G = new Helevated();
-                G.FormClosed += binstance_FormClosed;
+                G.FormClosed += ExerciseWindow_FormClosed;
                 G.Show();
             }
             else G.Activate();
@@ -108,7 +108,7 @@ namespace MotionStudio_Draft_
             if (H == null)
             {
                 H = new Harcher();
-                H.FormClosed += binstance_FormClosed;
+                H.FormClosed += ExerciseWindow_FormClosed;
                 H.Show();
             }
             else H.Activate();
@@ -119,7 +119,7 @@ namespace MotionStudio_Draft_
             if (I == null)
             {
                 I = new Hclapping();
-                I.FormClosed += binstance_FormClosed;
+                I.FormClosed += ExerciseWindow_FormClosed;
                 I.Show();
             }
             else I.Activate();
@@ -130,7 +130,7 @@ namespace MotionStudio_Draft_
             if (J == null)
             {
                 J = new Hisometric();
-                J.FormClosed += binstance_FormClosed;
+                J.FormClosed += ExerciseWindow_FormClosed;
                 J.Show();
             }
             else J.Activate();
@@ -141,7 +141,7 @@ namespace MotionStudio_Draft_
             if (K == null)
             {
                 K = new Hhandstand();
-                K.FormClosed += binstance_FormClosed;
+                K.FormClosed += ExerciseWindow_FormClosed;
                 K.Show();
             }
             else K.Activate();
@@ -152,7 +152,7 @@ namespace MotionStudio_Draft_
             if (L == null)
             {
                 L = new Hplanche2();
-                L.FormClosed += binstance_FormClosed;
+                L.FormClosed += ExerciseWindow_FormClosed;
                 L.Show();
             }
             else L.Activate();
@@ -163,7 +163,7 @@ namespace MotionStudio_Draft_
             if (M == null)
             {
                 M = new Hexplosive();
-                M.FormClosed += binstance_FormClosed;
+                M.FormClosed += ExerciseWindow_FormClosed;
                 M.Show();
             }
             else M.Activate();
@@ -174,7 +174,7 @@ namespace MotionStudio_Draft_
             if (N == null)
             {
                 N = new Honearm();
-                N.FormClosed += binstance_FormClosed;
+                N.FormClosed += ExerciseWindow_FormClosed;
                 N.Show();
             }
             else N.Activate();
@@ -185,7 +185,7 @@ namespace MotionStudio_Draft_
             if (O == null)
             {
                 O = new Hplanche3();
-                O.FormClosed += binstance_FormClosed;
+                O.FormClosed += ExerciseWindow_FormClosed;
                 O.Show();
             }
             else O.Activate();
@@ -217,7 +217,7 @@ namespace MotionStudio_Draft_
         /// so only the field that holds it is cleared; the other entries' open windows stay in
         /// their fields.
         /// </summary>
-        private void binstance_FormClosed(object sender, FormClosedEventArgs e)
+        private void ExerciseWindow_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (sender == A) A = null;
             if (sender == B) B = null;
@@ -236,7 +236,7 @@ namespace MotionStudio_Draft_
             if (sender == O) O = null;
         }
 
-        private void HomeWorkout_Load(object sender, EventArgs e)
+        private void HomeChest_Load(object sender, EventArgs e)
         {
 
         }
@@ -866,7 +866,7 @@ namespace MotionStudio_Draft_
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "HomeChest";
             this.Text = "a";
-            this.Load += new System.EventHandler(this.HomeWorkout_Load);
+            this.Load += new System.EventHandler(this.HomeChest_Load);
             this.ResumeLayout(false);
 
         }
